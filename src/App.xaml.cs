@@ -11,7 +11,7 @@ namespace SyneLin
             InitializeComponent();
             // Wrapping the start page in a NavigationPage lets pages call PushAsync; these bar
             // colours show only on pages that keep the bar.
-            MainPage = new NavigationPage(new MainPage())
+            MainPage = new NavigationPage(new MelvizaWebsite())
             {
                 BarBackgroundColor = Color.FromHex("#A2ACBB"),
                 BarTextColor = Color.White
