@@ -1,0 +1,44 @@
+// Stands in for the Xamarin.Forms phone platform: the device services that the App's start and navigation ask for.
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace SyneLin
+{
+    public class PlatformServices : IPlatformServices, ISystemResourcesProvider
+    {
+        // Does the part of Forms.Init that new Application() needs, then creates the App.
+        public static App Start()
+        {
+            var services = new PlatformServices();
+            Device.PlatformServices = services;
+            DependencyService.RegisterSingleton<ISystemResourcesProvider>(services);
+            return new App();
+        }
+
+        public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+
+        public OSAppTheme RequestedTheme => OSAppTheme.Unspecified;
+
+        public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+
+        public bool IsInvokeRequired => throw new NotSupportedException();
+        public string RuntimePlatform => throw new NotSupportedException();
+        public void BeginInvokeOnMainThread(Action action) => throw new NotSupportedException();
+        public Ticker CreateTicker() => throw new NotSupportedException();
+        public string GetHash(string input) => throw new NotSupportedException();
+        public string GetMD5Hash(string input) => throw new NotSupportedException();
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => throw new NotSupportedException();
+        public Color GetNamedColor(string name) => throw new NotSupportedException();
+        public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
+        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+        public void OpenUriAction(Uri uri) => throw new NotSupportedException();
+        public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
+        public void QuitApplication() => throw new NotSupportedException();
+        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => throw new NotSupportedException();
+    }
+}
