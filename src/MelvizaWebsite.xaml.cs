@@ -18,8 +18,8 @@ namespace SyneLin
             InitializeComponent();
             NavigationPage.SetHasNavigationBar(this, false);
 
-            TapGestureRecognizer tapfbpage = new TapGestureRecognizer();
-            tapfbpage.Tapped += async (sender, e) =>
+            TapGestureRecognizer tapYoutube = new TapGestureRecognizer();
+            tapYoutube.Tapped += async (sender, e) =>
             {
                 // Dims the icon as tap feedback before its page opens.
                 ImageYoutube.Opacity = 0.8;
@@ -27,32 +27,32 @@ namespace SyneLin
                 // otherwise.
                 await Navigation.PushAsync(new YoutubePage() );
             };
-            ImageYoutube.GestureRecognizers.Add(tapfbpage);
+            ImageYoutube.GestureRecognizers.Add(tapYoutube);
 
-            TapGestureRecognizer tapfbpage1 = new TapGestureRecognizer();
-            tapfbpage1.Tapped += async (sender, e) =>
+            TapGestureRecognizer tapFacebook = new TapGestureRecognizer();
+            tapFacebook.Tapped += async (sender, e) =>
             {
                 ImageFacebook.Opacity = 0.8;
                 await Navigation.PushAsync(new FacebookPage());
             };
-            ImageFacebook.GestureRecognizers.Add(tapfbpage1);
+            ImageFacebook.GestureRecognizers.Add(tapFacebook);
 
-            TapGestureRecognizer tapfbpage2 = new TapGestureRecognizer();
-            tapfbpage2.Tapped += async (sender, e) =>
+            TapGestureRecognizer tapTwitter = new TapGestureRecognizer();
+            tapTwitter.Tapped += async (sender, e) =>
             {
                 ImageTwitter.Opacity = 0.8;
                 await Navigation.PushAsync(new TwitterPage());
             };
-            ImageTwitter.GestureRecognizers.Add(tapfbpage2);
+            ImageTwitter.GestureRecognizers.Add(tapTwitter);
 
-            TapGestureRecognizer tapfbpage3 = new TapGestureRecognizer();
-            tapfbpage3.Tapped += async (sender, e) =>
+            TapGestureRecognizer tapLivestream = new TapGestureRecognizer();
+            tapLivestream.Tapped += async (sender, e) =>
             {
                 Imagelivestream.Opacity = 0.8;
                 // The live stream icon opens CallUs, which holds the stream player.
                 await Navigation.PushAsync(new CallUs());
             };
-            Imagelivestream.GestureRecognizers.Add(tapfbpage3);
+            Imagelivestream.GestureRecognizers.Add(tapLivestream);
 
             webV.Source = "https://melviza.example/amp";
         }
