@@ -18,7 +18,7 @@ namespace SyneLin.Tests
         [InlineData("ImageFacebook", typeof(FacebookPage), "webFacebookPage", "https://www.facebook.com/pg/synelin/posts")]
         [InlineData("ImageYoutube", typeof(YoutubePage), "webYoutubePage", "https://www.youtube.com/synelin")]
         [InlineData("ImageTwitter", typeof(TwitterPage), "webTwitterPage", "https://twitter.com/synelin")]
-        [InlineData("Imagelivestream", typeof(CallUs), "webVFacebook", "https://livestream.com/accounts/LIVESTREAM_ACCOUNT_ID/events/LIVESTREAM_EVENT_ID/player?width=540&height=330&enableInfoAndActivity=false&defaultDrawer=&autoPlay=true&mute=false")]
+        [InlineData("Imagelivestream", typeof(CallUs), "webVLivestream", "https://livestream.com/accounts/LIVESTREAM_ACCOUNT_ID/events/LIVESTREAM_EVENT_ID/player?width=540&height=330&enableInfoAndActivity=false&defaultDrawer=&autoPlay=true&mute=false")]
         public void TappingAnIconDimsItAndPushesItsPage(string icon, Type pageType, string webView, string address)
         {
             var navigation = (NavigationPage)PlatformServices.Start().MainPage;
